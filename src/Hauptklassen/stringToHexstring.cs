@@ -1,0 +1,6 @@
+namespace KonfiguratorCS.Hauptklassen
+{
+    class stringToHexstring
+    {
+    }
+}
