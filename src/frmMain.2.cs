@@ -38,6 +38,7 @@ namespace KonfiguratorCS
         {
             InitializeComponent();
             tab_Main.SelectedIndexChanged += tab_Main_SelectedIndexChanged;
+            toolStripButtonSuchen.Click += (s, a) => commSelectAllToolStripMenuItem_Click(toolStripMenuItemSuchen, a);
         }
         
         /// <summary>
@@ -609,13 +610,13 @@ namespace KonfiguratorCS
                     // OEM ID 0 and any unlisted ID share the same logo. Only ID 2 has its own
                     // image.
                     case 0:
-                        pictureBoxLogo.Image = Image.FromFile(Application.StartupPath + "\\picture\\calsaniaRGB.jpg");
+                        pictureBoxLogo.Image = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\calsaniaRGB.jpg"));
                         break;
                     case 2:
-                        pictureBoxLogo.Image = Image.FromFile(Application.StartupPath + "\\picture\\taRGB.jpg");
+                        pictureBoxLogo.Image = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\taRGB.jpg"));
                         break;
                     default:
-                        pictureBoxLogo.Image = Image.FromFile(Application.StartupPath + "\\picture\\calsaniaRGB.jpg");
+                        pictureBoxLogo.Image = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\calsaniaRGB.jpg"));
                         break;
                 }
 

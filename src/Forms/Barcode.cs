@@ -488,7 +488,7 @@ namespace KonfiguratorCS.Forms
                 var ctr                          = configBeanln.readGlobelLanguage();
 
                 masterStrings masterJetzt        = new masterStrings();
-                var strLang                      = masterJetzt.readStrLangBarcodeFormTxt();
+                var strLang                      = readLanguageText();
                 String[] strLang1                = Regex.Split(strLang, "\r\n");
                 var iMax                         = strLang1.Count() - 1;
                 int strControl;
@@ -576,6 +576,14 @@ namespace KonfiguratorCS.Forms
         }
 
         /// <summary>
+        /// The texts setLoadLanguageMode applies; the tools built on this form read their own file.
+        /// </summary>
+        protected virtual string readLanguageText()
+        {
+            return new masterStrings().readStrLangBarcodeFormTxt();
+        }
+
+        /// <summary>
         /// OEM id 2 selects the second logo image, and every other id, including 0, 1 and unknown
         /// ones, selects the first. A missing image file is reported as ECH0044.
         /// </summary>
@@ -588,16 +596,16 @@ namespace KonfiguratorCS.Forms
                 switch (edpLogoControl)
                 {
                     case 0:
-                        pictureBoxLogo.Image     = Image.FromFile(Application.StartupPath + "\\picture\\utaxRGB.jpg");
+                        pictureBoxLogo.Image     = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\utaxRGB.jpg"));
                         break;
                     case 1:
-                        pictureBoxLogo.Image     = Image.FromFile(Application.StartupPath + "\\picture\\utaxRGB.jpg");
+                        pictureBoxLogo.Image     = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\utaxRGB.jpg"));
                         break;
                     case 2:
-                        pictureBoxLogo.Image     = Image.FromFile(Application.StartupPath + "\\picture\\taRGB.jpg");
+                        pictureBoxLogo.Image     = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\taRGB.jpg"));
                         break;
                     default:
-                        pictureBoxLogo.Image     = Image.FromFile(Application.StartupPath + "\\picture\\utaxRGB.jpg");
+                        pictureBoxLogo.Image     = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\utaxRGB.jpg"));
                         break;
                 }
             }
@@ -709,7 +717,7 @@ namespace KonfiguratorCS.Forms
         /// u = 1 sends strUebergabe as literal job data. u = 2 treats it as a file path and passes
         /// v = 1 to the four-argument socketSubmit constructor. Any other u sends nothing.
         /// </summary>
-        private void sendFileOrString(object sender, EventArgs e, string strUebergabe, short u)
+        protected void sendFileOrString(object sender, EventArgs e, string strUebergabe, short u)
         {
             try
             {                
@@ -799,7 +807,7 @@ namespace KonfiguratorCS.Forms
         /// checks the program, single-barcode or autostart-name box. Any other z, for example the
         /// 10 used by masterButtonSend, checks only the destination.
         /// </summary>
-        private Boolean setErrorProvider(short z)
+        protected Boolean setErrorProvider(short z)
         {
             delAllErrProvider();
             Boolean r                = false;
