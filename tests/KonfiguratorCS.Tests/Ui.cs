@@ -63,13 +63,37 @@ namespace KonfiguratorCS.Tests
                     open.Tag = "answered";
                     FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     seen.Add(open.Text + ": " + (text != null ? text.GetValue(open) : ""));
-                    open.DialogResult = answer(open);
+                    DialogResult result = answer(open);
+                    if (result != DialogResult.None) open.DialogResult = result;
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
             return seen;
+        }
+
+        /// <summary>Answers a file dialog by typing the path as file name and pressing its OK button.</summary>
+        public static Func<Form, DialogResult> FileName(string path)
+        {
+            return dialog =>
+            {
+                var controls = All(dialog).ToList();
+                ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) return DialogResult.OK;
+                name.Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                return DialogResult.None;
+            };
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in All(child)) yield return inner;
+            }
         }
 
         public static List<string> Answer(DialogResult result, Action action)
@@ -83,9 +107,22 @@ namespace KonfiguratorCS.Tests
             return Answer(DialogResult.OK, () => { form.Show(); Application.DoEvents(); });
         }
 
+        /// <summary>Shows the tab page the control is on, as a user would, and returns the control.</summary>
+        public static T OnTab<T>(Form form, string name) where T : Control
+        {
+            T control = Get<T>(form, name);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                TabPage page = parent as TabPage;
+                if (page != null) ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Application.DoEvents();
+            return control;
+        }
+
         public static void Click(Form form, string button)
         {
-            Get<Button>(form, button).PerformClick();
+            OnTab<Button>(form, button).PerformClick();
             Application.DoEvents();
         }
 
