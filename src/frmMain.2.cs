@@ -550,6 +550,7 @@ namespace KonfiguratorCS
                     case "ts_cmd_drucken":
                         if (prnDia.ShowDialog() == DialogResult.OK)
                         {
+                            prnDoc.PrinterSettings = prnDia.PrinterSettings;
                             prnDoc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(prnDoc_PrintPage);
                             prnDoc.Print();
                         }
