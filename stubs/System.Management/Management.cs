@@ -116,10 +116,13 @@ namespace System.Management
                     values.Remove("IPSubnet");
                     values.Remove("DefaultIPGateway");
                 }
+                // An empty DNS list means: the servers DHCP hands out, the machine's own.
                 foreach (var value in set)
                 {
-                    values[value.Key] = value.Value;
-                    this[value.Key] = value.Value;
+                    if (value.Value == null)
+                        values.Remove(value.Key);
+                    else
+                        values[value.Key] = value.Value;
                 }
             }
             var result = new ManagementBaseObject();
