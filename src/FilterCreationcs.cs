@@ -28,8 +28,12 @@ namespace KonfiguratorCS
             : base(strUebHost, strUebDruck, strUebSyst, strUebPort, z)
         {
             InitializeComponent();
-            this.Controls.Find("grpBoxBarcodeConfig", true)[0].Visible = false;
-            this.Controls.Find("grpBoxBarcodeSamples", true)[0].Visible = false;
+            Control barcodeConfig = this.Controls.Find("grpBoxBarcodeConfig", true)[0];
+            Control barcodeSamples = this.Controls.Find("grpBoxBarcodeSamples", true)[0];
+            barcodeConfig.Visible = false;
+            barcodeSamples.Visible = false;
+            // The filter takes the place of the two barcode groups.
+            grpBoxFilter.Bounds = Rectangle.Union(barcodeConfig.Bounds, barcodeSamples.Bounds);
         }
 
         protected override string readLanguageText()
@@ -122,6 +126,7 @@ namespace KonfiguratorCS
             // 
             // textFilter
             // 
+            this.textFilter.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.textFilter.Font = new Font("Courier New", 9.75F);
             this.textFilter.Location = new Point(10, 22);
             this.textFilter.Multiline = true;
@@ -131,6 +136,7 @@ namespace KonfiguratorCS
             // 
             // butFilterNew
             // 
+            this.butFilterNew.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.butFilterNew.Location = new Point(662, 22);
             this.butFilterNew.Name = "butFilterNew";
             this.butFilterNew.Size = new Size(136, 30);
@@ -139,6 +145,7 @@ namespace KonfiguratorCS
             // 
             // butFilterOpen
             // 
+            this.butFilterOpen.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.butFilterOpen.Location = new Point(662, 58);
             this.butFilterOpen.Name = "butFilterOpen";
             this.butFilterOpen.Size = new Size(136, 30);
@@ -147,6 +154,7 @@ namespace KonfiguratorCS
             // 
             // butFilterSave
             // 
+            this.butFilterSave.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.butFilterSave.Location = new Point(662, 94);
             this.butFilterSave.Name = "butFilterSave";
             this.butFilterSave.Size = new Size(136, 30);
@@ -155,6 +163,7 @@ namespace KonfiguratorCS
             // 
             // butFilterSend
             // 
+            this.butFilterSend.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.butFilterSend.Location = new Point(662, 154);
             this.butFilterSend.Name = "butFilterSend";
             this.butFilterSend.Size = new Size(136, 30);
