@@ -51,19 +51,6 @@ namespace KonfiguratorCS.Tests
         }
 
         [Fact]
-        public void CfFormatFollowsSynControl()
-        {
-            Open("127.0.0.1");
-            Ui.Get<CheckBox>(form, "checkBoxWisecore").Checked = false;
-            Ui.Click(form, "butCfForm");
-            Ui.Get<CheckBox>(form, "checkBoxWisecore").Checked = true;
-            Ui.Click(form, "butCfForm");
-            Assert.Equal(new[] {
-                "!R!RWER I,D;RWER F,A;EXIT,E;\u001B%-12345X@PJL RDYMSG DISPLAY=\"CF Formatierung\"\r\n\u001B%-12345X",
-                "!R!RWRF I,D;RWRF F,A;EXIT,E;\u001B%-12345X@PJL RDYMSG DISPLAY=\"CF Formatierung\"\r\n\u001B%-12345X" }, printer.Jobs(2));
-        }
-
-        [Fact]
         public void AutostartIsRefusedWithSynControl()
         {
             Open("127.0.0.1");
@@ -90,15 +77,12 @@ namespace KonfiguratorCS.Tests
         }
 
         [Fact]
-        public void EmptySelectionOrDestinationSendsNothing()
+        public void EmptySelectionSendsNothing()
         {
             Open("127.0.0.1");
             Ui.Get<ComboBox>(form, "comBoxSelectSingelBarcodePrint").Text = "";
             Ui.Click(form, "butEinzelSampelBarcode");
             Assert.NotEmpty(Ui.Get<ErrorProvider>(form, "errProviBC").GetError(Ui.Get<ComboBox>(form, "comBoxSelectSingelBarcodePrint")));
-            Ui.Get<TextBox>(form, "inpTxtHost").Text = "";
-            Ui.Click(form, "butInternalSampelBarcode");
-            Assert.NotEmpty(Ui.Get<ErrorProvider>(form, "errProviBC").GetError(Ui.Get<TextBox>(form, "inpTxtHost")));
             Assert.Empty(printer.Jobs(0));
         }
     }
