@@ -36,9 +36,9 @@ namespace KonfiguratorCS
             grpBoxFilter.Bounds = Rectangle.Union(barcodeConfig.Bounds, barcodeSamples.Bounds);
         }
 
-        protected override string readLanguageText()
+        private protected override string readLanguageText(masterStrings masterJetzt)
         {
-            return new masterStrings().readStrLangFiltFormTxt();
+            return masterJetzt.readStrLangFiltFormTxt();
         }
 
         private void masterButtonFilter(object sender, EventArgs e)

@@ -3,7 +3,9 @@
 # udp 127.0.0.1:161), the stand-in printer on 127.0.0.1:9100, and CUPS with a queue
 # "Testdrucker" that prints to that stand-in printer. Run as root.
 here=$(cd "$(dirname "$0")" && pwd)
-if ! pgrep -x snmpd >/dev/null; then
+if ! pgrep -f "snmpd.*$here/snmpd.conf" >/dev/null; then
+    # another agent on port 161 would answer without the printer's values
+    pkill -x snmpd && sleep 1
     snmpd -Lf /tmp/konfigurator-snmpd.log -C -c "$here/snmpd.conf" udp:127.0.0.1:161
 fi
 if ! pgrep -f "stubs/printer.py" >/dev/null; then

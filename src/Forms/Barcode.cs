@@ -488,7 +488,7 @@ namespace KonfiguratorCS.Forms
                 var ctr                          = configBeanln.readGlobelLanguage();
 
                 masterStrings masterJetzt        = new masterStrings();
-                var strLang                      = readLanguageText();
+                var strLang                      = readLanguageText(masterJetzt);
                 String[] strLang1                = Regex.Split(strLang, "\r\n");
                 var iMax                         = strLang1.Count() - 1;
                 int strControl;
@@ -578,9 +578,9 @@ namespace KonfiguratorCS.Forms
         /// <summary>
         /// The texts setLoadLanguageMode applies; the tools built on this form read their own file.
         /// </summary>
-        protected virtual string readLanguageText()
+        private protected virtual string readLanguageText(masterStrings masterJetzt)
         {
-            return new masterStrings().readStrLangBarcodeFormTxt();
+            return masterJetzt.readStrLangBarcodeFormTxt();
         }
 
         /// <summary>

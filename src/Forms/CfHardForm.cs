@@ -20,9 +20,9 @@ namespace KonfiguratorCS.Forms
             }
         }
 
-        protected override string readLanguageText()
+        private protected override string readLanguageText(masterStrings masterJetzt)
         {
-            return new masterStrings().readStrLangCfHdFormTxt();
+            return masterJetzt.readStrLangCfHdFormTxt();
         }
     }
 }
