@@ -360,7 +360,7 @@ namespace KonfiguratorCS
             // whatever the font size.
             linesPerPage = 15;
             //
-            StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
+            StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
             //
             for (int ix = 0; ix < Zeile; ix++)
             {
@@ -551,6 +551,7 @@ namespace KonfiguratorCS
                         if (prnDia.ShowDialog() == DialogResult.OK)
                         {
                             prnDoc.PrinterSettings = prnDia.PrinterSettings;
+                            prnDoc.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(prnDoc_PrintPage);
                             prnDoc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(prnDoc_PrintPage);
                             prnDoc.Print();
                         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -82,24 +83,32 @@ namespace KonfiguratorCS.Tests
         }
 
         [Fact]
-        public void PrintReachesTheQueue()
+        public void PrintingTwiceDrawsEveryLineOnceEachTime()
         {
-            Func<int> completed = () => Lines("lpstat", "-W all -o Testdrucker");
-            int before = completed();
-            Editor.Text = "Zeile 1\r\nZeile 2";
-            Assert.DoesNotContain("Error", string.Join("|", Ui.Answer(DialogResult.OK, () => Tool("ts_cmd_drucken"))));
-            for (int i = 0; i < 50 && completed() == before; i++) Thread.Sleep(100);
-            Assert.Equal(before + 1, completed());
+            // the CUPS queue Testdrucker sends its jobs to the stand-in printer, which stores them here
+            const string folder = "/tmp/konfigurator-printer";
+            var before = new HashSet<string>(Directory.GetFiles(folder));
+            string[] lines = Enumerable.Range(1, 6).Select(i => "Druckzeile " + i).ToArray();
+            Editor.Text = string.Join("\r\n", lines);
+            for (int print = 0; print < 2; print++)
+                Assert.DoesNotContain("Error", string.Join("|", Ui.Answer(DialogResult.OK, () => Tool("ts_cmd_drucken"))));
+            List<string> jobs = null;
+            for (int i = 0; i < 100 && (jobs = Directory.GetFiles(folder).Where(f => !before.Contains(f)).ToList()).Count < 2; i++) Thread.Sleep(100);
+            Thread.Sleep(200);
+            Assert.Equal(2, jobs.Count);
+            foreach (string job in jobs)
+                Assert.Equal(lines, Output("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- " + job)
+                    .Split('\n').Select(l => l.Trim()).Where(l => l != "").ToArray());
         }
 
-        static int Lines(string command, string arguments)
+        static string Output(string command, string arguments)
         {
             var info = new ProcessStartInfo(command, arguments) { RedirectStandardOutput = true, UseShellExecute = false };
             using (Process process = Process.Start(info))
             {
                 string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
-                return output.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+                return output;
             }
         }
     }

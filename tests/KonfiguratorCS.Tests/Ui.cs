@@ -54,13 +54,13 @@ namespace KonfiguratorCS.Tests
         {
             var seen = new List<string>();
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var answered = new HashSet<Form>(); // Mono shows a common dialog's same form each time
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (before.Contains(open) || !open.Modal || open.Tag as string == "answered") continue;
-                    open.Tag = "answered";
+                    if (before.Contains(open) || !open.Modal || !answered.Add(open)) continue;
                     FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     seen.Add(open.Text + ": " + (text != null ? text.GetValue(open) : ""));
                     DialogResult result = answer(open);
