@@ -417,6 +417,7 @@ namespace KonfiguratorCS
             // Fragt gesammelt Drucker-Parameter ab
             // @IPName = IP-Adresse des Druckers
             // @sCommunity = Die Community
+            set_Community = sCommunity;
 
             // Rückgabewert
             string FunktionsRueckgabe = "Fehler!";

@@ -31,7 +31,7 @@ namespace KonfiguratorCS.Tests
         ListView Rows { get { return Ui.Get<ListView>(form, "lsv_Eintraege"); } }
 
         [Fact]
-        public void QueryShowsThePrintersValuesAndExportsThem()
+        public void QueryShowsThePrintersValuesForItsCommunityAndExportsThem()
         {
             Ui.Click(form, "cmd_Einzelabfrage");
             ListViewItem row = Rows.Items.Cast<ListViewItem>().Single();
@@ -46,6 +46,14 @@ namespace KonfiguratorCS.Tests
 
             Ui.Click(form, "cmd_lsv_clear");
             Assert.Empty(Rows.Items);
+
+            // the stand-in agent serves only "public": another community gets none of its values
+            Ui.Get<TextBox>(form, "txt_Community").Text = "falsch";
+            Ui.Click(form, "cmd_Einzelabfrage");
+            var values = Rows.Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToList();
+            Assert.Equal("127.0.0.1", values[0]);
+            Assert.DoesNotContain("SN0123456789", values);
+            Assert.DoesNotContain("123456", values);
         }
 
         [Fact]
