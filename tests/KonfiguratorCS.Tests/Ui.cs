@@ -24,11 +24,14 @@ namespace KonfiguratorCS.Tests
         /// <summary>
         /// Under Mono, Application.StartupPath is the folder of the process's first argument, here
         /// the test host's; point it at KonfiguratorCS.exe, where the build copies the data folders.
+        /// Mono's file dialogs fall back to the desktop folder when the one they remember is gone,
+        /// and refuse any path while that folder is missing too; make sure it exists.
         /// </summary>
         static Ui()
         {
             if (Type.GetType("Mono.Runtime") != null)
                 mono_runtime_set_main_args(1, new[] { typeof(frmMain).Assembly.Location });
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         public static string StartupPath { get { return Application.StartupPath; } }
