@@ -93,9 +93,10 @@ namespace KonfiguratorCS
                 //******************************
                 setLoadPrinterList(sender, e);
                                             
-                // This runs after setAdminMode, so it replaces the admin-mode title set there with
-                // the plain application name.
-                this.Text = applicationName;
+                // setAdminMode has already set the admin-mode title; other users get the plain
+                // application name.
+                if (doubleCheckAdmin() == false)
+                    this.Text = applicationName;
                 
                 
                 
@@ -182,9 +183,10 @@ namespace KonfiguratorCS
         }
         private void Tech01VS2010_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // This only prompts and saves. It never cancels the close, so choosing No still closes
-            // the form and discards the edits.
+            // This prompts and saves. Choosing No closes the form and discards the edits; a
+            // cancelled Save As leaves the edits unsaved, so the form stays open.
             checkModified(sender, null);
+            e.Cancel = isModified;
         }
         private Boolean setErrorProvider(short z)
         {
@@ -508,9 +510,10 @@ namespace KonfiguratorCS
                         SendKeys.Send("^V");
                         break;
                     // The save prompt is answered before the editor is cleared. Otherwise unsaved
-                    // text would be lost without asking.
+                    // text would be lost without asking; a cancelled Save As keeps the text.
                     case "ts_cmd_neu":
                         checkModified(sender, e);
+                        if (isModified) break;
                         currentFile = "";
                         textEdit.Clear();
                         this.Text = applicationName;
@@ -518,6 +521,7 @@ namespace KonfiguratorCS
                         break;
                     case "ts_cmd_oeffnen":
                         checkModified(sender, e);
+                        if (isModified) break;
                         opFileDia.Filter = "Textdateien (*.txt)|*.txt|Druckdateien (*.prn)|*.prn|Capturedateien (*.capt)|*.capt|Alle Dateien (*.*)|*.*";
                         // FilterIndex is 1-based, so 2 preselects the *.prn filter.
                         opFileDia.FilterIndex = 2;

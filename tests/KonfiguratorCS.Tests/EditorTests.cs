@@ -54,6 +54,18 @@ namespace KonfiguratorCS.Tests
             Assert.Equal("geändert", File.ReadAllText(file));
         }
 
+        [Fact]
+        public void CancelledSaveAsKeepsTheChangesOnNewAndOnClose()
+        {
+            Editor.Text = "ungespeichert";
+            Func<Form, DialogResult> yesThenCancel = f => SaveFileDialogForm(f) ? DialogResult.Cancel : DialogResult.Yes;
+            Assert.Contains(Ui.Answer(yesThenCancel, () => Tool("ts_cmd_neu")), s => s.Contains("Möchten Sie das Dokument speichern"));
+            Assert.Equal("ungespeichert", Editor.Text);
+            Ui.Answer(yesThenCancel, () => form.Close());
+            Assert.False(form.IsDisposed);
+            Assert.Equal("ungespeichert", Editor.Text);
+        }
+
         static bool SaveFileDialogForm(Form f) { return f.Text == "Save As"; }
 
         string Search(string text, bool caseSensitive, Action open)
