@@ -110,6 +110,10 @@ namespace KonfiguratorCS
                 bytereceiveData[0] = 255;
                 return bytereceiveData;
             }
+            finally
+            {
+                Socket_SNMP_Abfrage.Close();
+            }
         }
         public string Zaehler = "";
         public string MAC_Adresse = "";
@@ -152,6 +156,8 @@ namespace KonfiguratorCS
 
             byte[] RueckgabeWert = new byte[1025];
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.10.2.1.4.1.1");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -254,6 +260,8 @@ namespace KonfiguratorCS
 
             byte[] RueckgabeWert = new byte[1025];
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.1");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -299,6 +307,8 @@ namespace KonfiguratorCS
             int Index_Startwert = 0;
 
             bytRueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.2");
+            if (bytRueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(bytRueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(bytRueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(bytRueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -335,6 +345,8 @@ namespace KonfiguratorCS
             string RueckgabeWert_2 = null;
 
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.5.1.1.17.1");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -358,6 +370,8 @@ namespace KonfiguratorCS
             string RueckgabeWert_2 = null;
 
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.16.5.1.2.1.1");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -380,6 +394,8 @@ namespace KonfiguratorCS
             string RueckgabeWert_2 = null;
 
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.25.3.2.1.3.1");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -403,6 +419,8 @@ namespace KonfiguratorCS
             string RueckgabeWert_2 = null;
 
             RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.1.5.0");
+            if (RueckgabeWert[0] == 255)
+                return "";
             Laenge = Convert.ToInt16(RueckgabeWert[6]);
             Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
             Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
@@ -480,7 +498,7 @@ namespace KonfiguratorCS
             }
             catch (Exception)
             {
-
+                FunktionsRueckgabe = "Fehler!";
             }
 
             return FunktionsRueckgabe;
@@ -521,8 +539,10 @@ namespace KonfiguratorCS
                                 return "Error";
                             }
                             Netzwerkadapter.Subnet = IP4subnet[0];
-                            Netzwerkadapter.primDNSServer = DNSServers[0];
-                            Netzwerkadapter.Gateway = Gateway[0];
+                            if (DNSServers != null)
+                                Netzwerkadapter.primDNSServer = DNSServers[0];
+                            if (Gateway != null)
+                                Netzwerkadapter.Gateway = Gateway[0];
                             Netzwerkadapter.DHCP = (bool)mo["DHCPEnabled"];
                             Netzwerkadapter.Index = (uint)mo["Index"];
                         }
@@ -586,7 +606,7 @@ namespace KonfiguratorCS
                         ManagementBaseObject renewDHCP = mo.GetMethodParameters("RenewDHCPLease");
                         mo.InvokeMethod("RenewDHCPLease", renewDHCP, null);
                         mo.Dispose();
-                        return "OK";
+                        return (uint)enableDHCP["ReturnValue"] <= 1 ? "OK" : "ERROR";
                     }
 
                 }
@@ -625,11 +645,12 @@ namespace KonfiguratorCS
                             setDNS["DNSServerSearchOrder"] = DNSServer.Split(',');
                             ManagementBaseObject ccl = mo.InvokeMethod("SetDNSServerSearchOrder", setDNS, null);
                             IP4 = mo.InvokeMethod("EnableStatic", newGate, null);
-                            IP4 = mo.InvokeMethod("SetGateways", SetIP, null);
+                            mo.InvokeMethod("SetGateways", SetIP, null);
+                            return (uint)IP4["ReturnValue"] <= 1 ? "OK" : "Error";
                         }
                     }
                 }
-                return "OK";
+                return "Error";
             }
             catch (Exception)
             {

@@ -108,5 +108,15 @@ namespace KonfiguratorCS.Tests
             Assert.False(Ui.Get<TextBox>(form, "txt_Adaper_IP_Adresse").Enabled);
             Assert.DoesNotContain("127.0.0.5", Ui.Get<TextBox>(form, "txt_lokale_IP").Text);
         }
+
+        [Fact]
+        public void StaticIpForAnUnknownAdapterIsReportedAsNotSet()
+        {
+            Ui.Get<CheckBox>(form, "chk_Adapter_DHCP").Checked = false;
+            Ui.Get<ComboBox>(form, "cmb_NW_Adapter_Liste").Text = "[00000099] kein Adapter";
+            Ui.Get<TextBox>(form, "txt_Adaper_IP_Adresse").Text = "127.0.0.6";
+            var seen = Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "cmd_Set_IP"));
+            Assert.Contains(seen, s => s.Contains("IP not set"));
+        }
     }
 }
