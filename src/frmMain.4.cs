@@ -576,7 +576,7 @@ namespace KonfiguratorCS
 						// index are set again.
 						opFileDia.Reset();
                         opFileDia.InitialDirectory = System.Windows.Forms.Application.StartupPath + "\\samples\\hostlise";
-						opFileDia.Filter = "Textdateien (*.prnFilt)|*.prnFilt|Textdateien (*.txt)|*.txt|Druckdateien (*.prn)|*.prn|Capturedateien (*.capt)|*.prn|Alle Dateien (*.*)|*.*";
+						opFileDia.Filter = "Textdateien (*.prnFilt)|*.prnFilt|Textdateien (*.txt)|*.txt|Druckdateien (*.prn)|*.prn|Capturedateien (*.capt)|*.capt|Alle Dateien (*.*)|*.*";
 						// FilterIndex is 1-based, so 2 preselects the *.txt filter.
 						opFileDia.FilterIndex = 2;
 						DialogResult eDRES = opFileDia.ShowDialog();
@@ -584,10 +584,9 @@ namespace KonfiguratorCS
 							return;
 						} else {
 							try{
-								// The reader is never closed here, so the file stays open until
-								// the reader is collected.
-								StreamReader fSR = new System.IO.StreamReader(opFileDia.FileName);
-								strHostText = fSR.ReadToEnd();
+								using (StreamReader fSR = new System.IO.StreamReader(opFileDia.FileName)) {
+									strHostText = fSR.ReadToEnd();
+								}
 								// Only CRLF splits lines; a file with bare LF becomes one entry. A
 								// trailing CRLF adds an empty final entry.
 								string[] strTemp = Regex.Split(strHostText, "\r\n");

@@ -335,7 +335,7 @@ namespace KonfiguratorCS.Forms
             string strZielZeile              = null;
             opFilDiaFilter.Reset();
             opFilDiaFilter.InitialDirectory  = Application.StartupPath + "\\samples\\hostlise";
-            opFilDiaFilter.Filter            = "Textdateien (*.prnFilt)|*.prnFilt|Textdateien (*.txt)|*.txt|Druckdateien (*.prn)|*.prn|Capturedateien (*.capt)|*.prn|Alle Dateien (*.*)|*.*";
+            opFilDiaFilter.Filter            = "Textdateien (*.prnFilt)|*.prnFilt|Textdateien (*.txt)|*.txt|Druckdateien (*.prn)|*.prn|Capturedateien (*.capt)|*.capt|Alle Dateien (*.*)|*.*";
             // FilterIndex counts from 1, so 2 preselects the *.txt filter.
             opFilDiaFilter.FilterIndex       = 2;
             DialogResult result              = opFilDiaFilter.ShowDialog();
@@ -345,8 +345,10 @@ namespace KonfiguratorCS.Forms
             }
             try
             {
-                var streamReader             = new StreamReader(opFilDiaFilter.FileName);
-                strZielZeile                 = streamReader.ReadToEnd();
+                using (var streamReader      = new StreamReader(opFilDiaFilter.FileName))
+                {
+                    strZielZeile             = streamReader.ReadToEnd();
+                }
                 // A file ending in CRLF yields a trailing empty string, and that is added as an
                 // empty host entry too.
                 String[] strSplitZielZeile   = Regex.Split(strZielZeile, "\r\n");
