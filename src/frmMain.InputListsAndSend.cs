@@ -105,20 +105,19 @@ namespace KonfiguratorCS
                 int gLang;
                 short gUTF8;
 
-                // intLang is compared against character codes, so only the stored values for '1'
-                // and ',' are recognised; '1' and any other value pick the text in field 17, ','
-                // picks field 18.
+                // 49 (German) and any other value pick the text in field 17, 44 (English) picks
+                // field 18.
                 switch ( intLang )
                 {
-                    case (int)'1':
+                    case 49:    // deutsch
                         gLang = 17;
                         break;
                     
-                    case (int)',':   // wenn germany
+                    case 44:    // englisch
                         gLang = 18;
                         break;
 
-                    default:    // if not germany
+                    default:
                         gLang = 17;
                         break;
                 }

@@ -915,7 +915,7 @@ namespace KonfiguratorCS
                     {
                         butSetAdmin.Visible = true;
                         butSetAdmin.FlatStyle = FlatStyle.System;
-                        SendMessage(butSetAdmin.Handle, 0x160C, 0, 1);                        
+                        SendMessage(butSetAdmin.Handle, BCM_SETSHIELD, 0, 1);                        
                     
                         optionenToolStripMenuItem.Enabled = false;
                         barcodeToolToolStripMenuItem.Enabled = false;

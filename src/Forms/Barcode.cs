@@ -479,8 +479,8 @@ namespace KonfiguratorCS.Forms
 
         /// <summary>
         /// Each language line reads "type=controlName=text1=text2". The language setting picks
-        /// which text column is used: ',' gives column 3, and anything else, including '1', gives
-        /// column 2. Example: "3=butEnd=Ende=End" with ',' sets the button butEnd to "End".
+        /// which text column is used: 44 gives column 3, and anything else, including 49, gives
+        /// column 2. Example: "3=butEnd=Ende=End" with 44 sets the button butEnd to "End".
         /// </summary>
         private void setLoadLanguageMode(object sender, EventArgs e)
         {
@@ -496,11 +496,11 @@ namespace KonfiguratorCS.Forms
                 int strControl;
                 int strControl1;
                 int controlMiddle                = 1;
-                if (ctr == '1')
+                if (ctr == 49)
                 {
                     strControl1                  = 2;
                 }
-                else if (ctr == ',')
+                else if (ctr == 44)
                 {
                     strControl1                  = 3;
                 }
