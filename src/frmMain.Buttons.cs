@@ -23,16 +23,16 @@ namespace KonfiguratorCS
 			// Any exception not caught inside a case ends up in the outer catch and is shown as a
 			// message box with code EFM000xx instead of ending the program.
 			try{
-				string sztSbfr = "";
+				string strPrescribe = "";
                 string[] szaCutString;
                 string strExit = " EXIT;";
                 string strCommand = "FRPO ";
-                int iMechZaehler;
+                int iZaehler;
 				// The cast assumes every control wired to this handler is a Button; wiring another
 				// control type throws InvalidCastException, which the outer catch reports.
 				switch (((System.Windows.Forms.Button) sender).Name) {
 					case"cmd_Statusseite":
-						sztSbfr = "!R! STAT;EXIT;";
+						strPrescribe = "!R! STAT;EXIT;";
 						// In each command case the string is built first and setErrorProvider is
 						// called after it; a true result means the input check failed, so the
 						// method returns before anything is sent.
@@ -41,49 +41,49 @@ namespace KonfiguratorCS
 						}
 						// Mode 1 passes the string itself as the data to send; the file case below
 						// uses mode 2 with a path instead.
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 					break;
 					case"cmd_ServiceStatusseite":
-						sztSbfr = "!R! STAT1;EXIT;";
+						strPrescribe = "!R! STAT1;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Font_Liste":
-						sztSbfr = "!R! FLST;EXIT;";
+						strPrescribe = "!R! FLST;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Fontliste_erweitert":
-						sztSbfr = "!R! FLST Z;EXIT;";
+						strPrescribe = "!R! FLST Z;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 					break;
 					case"cmd_Elog":
-						sztSbfr = "!R! ELOG;EXIT;";
+						strPrescribe = "!R! ELOG;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Makroliste":
-						sztSbfr = "!R! MLST;EXIT;";
+						strPrescribe = "!R! MLST;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Barcodeseite":
-						sztSbfr = "!R! CALL BSTP; EXIT;";
+						strPrescribe = "!R! CALL BSTP; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"butSend":
 						if (setErrorProvider(5)) {
@@ -106,340 +106,340 @@ namespace KonfiguratorCS
 						szaCutString = Regex.Split(cmb_X9_Auswahl.Text, ":");
 						// Each FRPO case sends a complete job: the "!R!" prefix, one setting and
 						// EXIT, so every click is a separate job for the printer.
-						sztSbfr = "!R! FRPO X9, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X9, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 					break;
 					case"cmd_R1":
 						szaCutString = Regex.Split(cmb_R1_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R1, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R1, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_T0":
 						szaCutString = Regex.Split(cmb_T0_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO T0, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO T0, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_R7":
 						szaCutString = Regex.Split(cmb_R7_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R7, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R7, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Y4":
 						szaCutString = Regex.Split(cmb_Y4_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO Y4, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO Y4, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_R4":
 						szaCutString = Regex.Split(cmb_R4_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R4, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R4, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_R2":
 						szaCutString = Regex.Split(cmb_R2_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R2, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R2, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_S4":
 						szaCutString = Regex.Split(cmb_S4_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO S4, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO S4, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X8":
 						szaCutString = Regex.Split(cmb_X8_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X8, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X8, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_R0":
 						szaCutString = Regex.Split(cmb_R0_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R0, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R0, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X0":
 						szaCutString = Regex.Split(cmb_X0_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X0, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X0, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X1":
 						szaCutString = Regex.Split(cmb_X1_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X1, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X1, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X2":
 						szaCutString = Regex.Split(cmb_X2_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X2, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X2, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X3":
 						szaCutString = Regex.Split(cmb_X3_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X3, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X3, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X4":
 						szaCutString = Regex.Split(cmb_X4_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X4, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X4, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X5":
 						szaCutString = Regex.Split(cmb_X5_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X5, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X5, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X6":
 						szaCutString = Regex.Split(cmb_X6_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X6, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X6, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_X7":
 						szaCutString = Regex.Split(cmb_X7_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO X7, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO X7, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_FRPO_Init":
-						sztSbfr = "!R! FRPO INIT; EXIT;";
+						strPrescribe = "!R! FRPO INIT; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_P0":
 						szaCutString = Regex.Split(cmb_P0_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO P0, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO P0, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_P1":
 						szaCutString = Regex.Split(cmb_P1_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO P1, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO P1, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_P4":
 						szaCutString = Regex.Split(cmb_P4_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO P4, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO P4, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_P5":
 						szaCutString = Regex.Split(cmb_P5_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO P5, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO P5, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_I5":
 						szaCutString = Regex.Split(cmb_I5_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO I5, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO I5, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_N5":
 						szaCutString = Regex.Split(cmb_N5_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO N5, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO N5, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Box":
-						sztSbfr = "!R! Box 50,50;EXIT;";
+						strPrescribe = "!R! Box 50,50;EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_R3":
 						szaCutString = Regex.Split(cmb_R3_Auswahl.Text, ":");
-						sztSbfr = "!R! FRPO R3, " + szaCutString[0] + "; EXIT;";
+						strPrescribe = "!R! FRPO R3, " + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A1":
-						sztSbfr = "!R! FRPO A1, " + mtxt_A1.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A1, " + mtxt_A1.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A2":
-						sztSbfr = "!R! FRPO A2, " + mtxt_A2.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A2, " + mtxt_A2.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A3":
-						sztSbfr = "!R! FRPO A3, " + mtxt_A3.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A3, " + mtxt_A3.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A4":
-						sztSbfr = "!R! FRPO A4, " + mtxt_A4.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A4, " + mtxt_A4.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A5":
-						sztSbfr = "!R! FRPO A5, " + mtxt_A5.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A5, " + mtxt_A5.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A6":
-						sztSbfr = "!R! FRPO A6, " + mtxt_A6.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A6, " + mtxt_A6.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A7":
-						sztSbfr = "!R! FRPO A7, " + mtxt_A7.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A7, " + mtxt_A7.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_A8":
-						sztSbfr = "!R! FRPO A8, " + mtxt_A8.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO A8, " + mtxt_A8.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L1":
-						sztSbfr = "!R! FRPO L1, " + mtxt_L1.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L1, " + mtxt_L1.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L2":
-						sztSbfr = "!R! FRPO L2, " + mtxt_L2.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L2, " + mtxt_L2.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L3":
-						sztSbfr = "!R! FRPO L3, " + mtxt_L3.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L3, " + mtxt_L3.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L4":
-						sztSbfr = "!R! FRPO L4, " + mtxt_L4.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L4, " + mtxt_L4.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L5":
-						sztSbfr = "!R! FRPO L5, " + mtxt_L5.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L5, " + mtxt_L5.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L6":
-						sztSbfr = "!R! FRPO L6, " + mtxt_L6.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L6, " + mtxt_L6.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L7":
-						sztSbfr = "!R! FRPO L7, " + mtxt_L7.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L7, " + mtxt_L7.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_L8":
-						sztSbfr = "!R! FRPO L8, " + mtxt_L8.Text + "; EXIT;";
+						strPrescribe = "!R! FRPO L8, " + mtxt_L8.Text + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Standardwerte1":
-                        sztSbfr = "!R! ";
-                        iMechZaehler = 0;
+                        strPrescribe = "!R! ";
+                        iZaehler = 0;
                        
-                        while (iMechZaehler < lst_Standardwerte1.Items.Count)
+                        while (iZaehler < lst_Standardwerte1.Items.Count)
                         {
                             // Selecting each index in turn is how the entry text is read through
                             // the Text property, so the list's selection ends on the last item
                             // afterwards.
-                            lst_Standardwerte1.SelectedIndex = iMechZaehler;
+                            lst_Standardwerte1.SelectedIndex = iZaehler;
                             string strText = lst_Standardwerte1.Text;
                             // Entries must hold a "[key:value]" part; "Mode [X9:1]" gives "FRPO
                             // X9, 1;". An entry without "[" or without a colon inside the brackets
@@ -449,39 +449,39 @@ namespace KonfiguratorCS
                             string[] strParameter2 = strParameter1[1].Split(']');
                             string[] strParameterOutput = Regex.Split(strParameter2[0], ":");
 
-                            sztSbfr = sztSbfr + strCommand + strParameterOutput[0] + ", " + strParameterOutput[1] + ";";
-                            iMechZaehler = iMechZaehler + 1;
+                            strPrescribe = strPrescribe + strCommand + strParameterOutput[0] + ", " + strParameterOutput[1] + ";";
+                            iZaehler = iZaehler + 1;
                         }
                         // With an empty list the job is just "!R!  EXIT;", which is still sent.
-                        sztSbfr = sztSbfr + strExit;
+                        strPrescribe = strPrescribe + strExit;
                         // Input is checked only after the list has been walked, so a malformed
                         // entry fails before the check runs.
                         if (setErrorProvider(10))
                         {
                             return;
                         }
-                        sendFileOrString(sender, e, sztSbfr, 1);
+                        sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"cmd_Standardwerte2":
-                        sztSbfr = "!R! ";
-                        iMechZaehler = 0;
-                        while (iMechZaehler < lst_Standardwerte2.Items.Count)
+                        strPrescribe = "!R! ";
+                        iZaehler = 0;
+                        while (iZaehler < lst_Standardwerte2.Items.Count)
                         {
-                            lst_Standardwerte2.SelectedIndex = iMechZaehler;
+                            lst_Standardwerte2.SelectedIndex = iZaehler;
                             string strText = lst_Standardwerte2.Text;
                             string[] strParameter1 = strText.Split('[');
                             string[] strParameter2 = strParameter1[1].Split(']');
                             string[] strParameterOutput = Regex.Split(strParameter2[0], ":");
 
-                            sztSbfr = sztSbfr + strCommand + strParameterOutput[0] + ", " + strParameterOutput[1] + ";";
-                            iMechZaehler = iMechZaehler + 1;
+                            strPrescribe = strPrescribe + strCommand + strParameterOutput[0] + ", " + strParameterOutput[1] + ";";
+                            iZaehler = iZaehler + 1;
                         }
-                        sztSbfr = sztSbfr + strExit;
+                        strPrescribe = strPrescribe + strExit;
                         if (setErrorProvider(10))
                         {
                             return;
                         }
-                        sendFileOrString(sender, e, sztSbfr, 1);
+                        sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"butSpecialToDriver":
 						OpenFileDialog PickFileDialog = new OpenFileDialog();
@@ -590,12 +590,12 @@ namespace KonfiguratorCS
 								// Only CRLF splits lines; a file with bare LF becomes one entry. A
 								// trailing CRLF adds an empty final entry.
 								string[] strTemp = Regex.Split(strHostText, "\r\n");
-								int lngMax = strTemp.Cast<string>().Count();
+								int lngMax = strTemp.Count();
 								lngMax = lngMax - 1;
-								for (iMechZaehler = 0; iMechZaehler <= lngMax; iMechZaehler++ ) {
+								for (iZaehler = 0; iZaehler <= lngMax; iZaehler++ ) {
 									// Entries are appended, so loading a second list keeps the
 									// first, and duplicates stay in.
-									lst_Hostliste.Items.Add(strTemp[iMechZaehler]);
+									lst_Hostliste.Items.Add(strTemp[iZaehler]);
 								}
 								rbn_Hostliste.Checked = true;
 							} catch (System.IndexOutOfRangeException ex) {
@@ -610,37 +610,37 @@ namespace KonfiguratorCS
 						szaCutString = Regex.Split(comBoxBufferSize.Text, ":");
 						// Two settings go in one job: buffer size as H8 and the factor as S5, each
 						// taken from the part before the colon.
-						sztSbfr = "!R! FRPO H8," + szaCutString[0] + ";";
+						strPrescribe = "!R! FRPO H8," + szaCutString[0] + ";";
 						szaCutString = Regex.Split(comBoxBufferFactor.Text, ":");
-						sztSbfr = sztSbfr + " FRPO S5," + szaCutString[0] + "; EXIT;";
+						strPrescribe = strPrescribe + " FRPO S5," + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"butCharactersPerInch":
 						szaCutString = Regex.Split(comBoxCharactersPerInch.Text, ":");
 						// Characters per inch are sent as a whole part (U2) and a fraction part
 						// (U3) in one job.
-						sztSbfr = "!R! FRPO U2," + szaCutString[0] + ";";
+						strPrescribe = "!R! FRPO U2," + szaCutString[0] + ";";
 						szaCutString = Regex.Split(comBoxCharactersPerInchFraction.Text, ":");
-						sztSbfr = sztSbfr + " FRPO U3," + szaCutString[0] + "; EXIT;";
+						strPrescribe = strPrescribe + " FRPO U3," + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"butLinesPerInch":
 						szaCutString = Regex.Split(comBoxLinesPerInch.Text, ":");
 						// Lines per inch follow the same pattern, using U0 for the whole part and
 						// U1 for the fraction.
-						sztSbfr = "!R! FRPO U0," + szaCutString[0] + ";";
+						strPrescribe = "!R! FRPO U0," + szaCutString[0] + ";";
 						szaCutString = Regex.Split(comBoxLinesPerInchFraction.Text, ":");
-						sztSbfr = sztSbfr + " FRPO U1," + szaCutString[0] + "; EXIT;";
+						strPrescribe = strPrescribe + " FRPO U1," + szaCutString[0] + "; EXIT;";
 						if (setErrorProvider(10)) {
 							return;
 						}
-						sendFileOrString(sender, e, sztSbfr, 1);
+						sendFileOrString(sender, e, strPrescribe, 1);
 						break;
 					case"butClearTxt":
 						txt_Status.Text = "";

@@ -18,8 +18,8 @@ namespace KonfiguratorCS
         private void commSelectAllComboBox_Click(System.Object sender, System.EventArgs e)
         {
             string[] arrConfig;
-            string strCSLVI;
-            double dblCSLVI;
+            string strAnzeige;
+            double dblAnzeige;
             masterStrings clsmasterStrings;
             string strSystemConfig;
             string[] arrSystemConfig;
@@ -37,13 +37,13 @@ namespace KonfiguratorCS
                             // IndexOutOfRange and ends in the error box.
                             arrConfig = Regex.Split(comBoxBufferSize.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
-                            dblCSLVI = Convert.ToDouble(arrConfig[1]);   //Speichern des Params
+                            dblAnzeige = Convert.ToDouble(arrConfig[1]);   //Speichern des Params
 
                             arrConfig = Regex.Split(comBoxBufferFactor.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
-                            dblCSLVI = dblCSLVI * Convert.ToDouble(arrConfig[1]) / 1000;   //Speichern des Params
+                            dblAnzeige = dblAnzeige * Convert.ToDouble(arrConfig[1]) / 1000;   //Speichern des Params
                                                                                  //Anzeigen
-                            lbBufferSizeInfoField.Text = Convert.ToString(dblCSLVI) + " MB";
+                            lbBufferSizeInfoField.Text = Convert.ToString(dblAnzeige) + " MB";
                         }
                         break;
                     case "comBoxBufferFactor":
@@ -56,15 +56,15 @@ namespace KonfiguratorCS
                         {
                             arrConfig = Regex.Split(comBoxCharactersPerInch.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
-                            strCSLVI = arrConfig[1];   //Speichern des Params
+                            strAnzeige = arrConfig[1];   //Speichern des Params
 
                             arrConfig = Regex.Split(comBoxCharactersPerInchFraction.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
                             // Whole and fraction parts are joined with a comma as decimal sign,
                             // e.g. "10" and "5" show "10,5".
-                            strCSLVI += "," + arrConfig[1];   //Speichern des Params
+                            strAnzeige += "," + arrConfig[1];   //Speichern des Params
                                                               //Anzeigen
-                            lbCharactersPerInchInfoField.Text = strCSLVI + " Zeichen Pro Zoll";
+                            lbCharactersPerInchInfoField.Text = strAnzeige + " Zeichen Pro Zoll";
                         }
                         break;
                     case "comBoxCharactersPerInchFraction":
@@ -77,13 +77,13 @@ namespace KonfiguratorCS
                         {
                             arrConfig = Regex.Split(comBoxLinesPerInch.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
-                            strCSLVI = arrConfig[1];   //Speichern des Params
+                            strAnzeige = arrConfig[1];   //Speichern des Params
 
                             arrConfig = Regex.Split(comBoxLinesPerInchFraction.Text, ":"); //Trenne den Param-Nummern-Wert-String
                             arrConfig = Regex.Split(arrConfig[1], " ");   //Trenne den Param-String: Params-Nr-Zahl:Anzahl-Zahl
-                            strCSLVI += "," + arrConfig[1];   //Speichern des Params
+                            strAnzeige += "," + arrConfig[1];   //Speichern des Params
                                                               //Anzeigen
-                            lbLinesPerInchInfoField.Text = strCSLVI + " Zeilen Pro Zoll";
+                            lbLinesPerInchInfoField.Text = strAnzeige + " Zeilen Pro Zoll";
                         }
                         break;
                     case "comBoxLinesPerInchFraction":
@@ -109,11 +109,11 @@ namespace KonfiguratorCS
                             // The line must contain an underscore with a number after it;
                             // Convert.ToInt16 throws on non-numeric or out-of-range text.
                             tmpStr = Regex.Split(arrSystemConfig[tmpInt], "_");
-                            strGlobalSystemIndex = Convert.ToInt16(tmpStr[1]);
+                            shrtGlobalSystemIndex = Convert.ToInt16(tmpStr[1]);
 
                             // Numbers 1 to 4 clear the option, 5 to 12 set it; any other number
                             // leaves the check box unchanged.
-                            switch (strGlobalSystemIndex)
+                            switch (shrtGlobalSystemIndex)
                             {
                                 case 1:
                                     checkBoxWisecore.Checked = false;

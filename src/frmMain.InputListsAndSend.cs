@@ -101,9 +101,9 @@ namespace KonfiguratorCS
                 int arrCount = arr2.Count() - 1;
                 // Field 16 of every language line names the target control; Controls.Find searches
                 // nested containers, and indexing [0] throws when no control has that name.
-                int loopIndexplus = 16;
+                int iControlNameField = 16;
                 int gLang;
-                short gUTF8;
+                short gSchranke;
 
                 // 49 (German) and any other value pick the text in field 17, 44 (English) picks
                 // field 18.
@@ -126,9 +126,9 @@ namespace KonfiguratorCS
                 // entry must have: 1 when it is checked, 2 when it is not. Entries with any other
                 // value are skipped.
                 if (checkBoxWisecore.Checked == true)
-                    gUTF8 = 1;
+                    gSchranke = 1;
                 else
-                    gUTF8 = 2;
+                    gSchranke = 2;
 
                 // Funktionsweise
                 // 0: Control Typ
@@ -160,7 +160,7 @@ namespace KonfiguratorCS
                         #region "1"
                             case 1:
                                 //TextBox
-                                TextBox defTxtBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as TextBox;
+                                TextBox defTxtBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as TextBox;
                                 // The text is assigned through "as TextBox", so a control of
                                 // another type under that name gives null and throws here; the
                                 // same holds for every case below.
@@ -173,7 +173,7 @@ namespace KonfiguratorCS
                             case 2:
                                 //RadioButton
     
-                                RadioButton defRbnBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as RadioButton;
+                                RadioButton defRbnBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as RadioButton;
                                 defRbnBox.Text = ArraySplit[gLang];
                                 break;
 
@@ -183,7 +183,7 @@ namespace KonfiguratorCS
                             case 3:
                                 //Button
 
-                                Button defBtnBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as Button;
+                                Button defBtnBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as Button;
                                 defBtnBox.Text = ArraySplit[gLang];
                                 break;
                         #endregion
@@ -192,7 +192,7 @@ namespace KonfiguratorCS
                             case 4:
                                 //Checkbox
 
-                                CheckBox defChkBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as CheckBox;
+                                CheckBox defChkBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as CheckBox;
                                 defChkBox.Text = ArraySplit[gLang];
                                 break;
                         #endregion
@@ -201,7 +201,7 @@ namespace KonfiguratorCS
                             case 5:
                                 //Label
 
-                                Label defLblBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as Label;
+                                Label defLblBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as Label;
                                 defLblBox.Text = ArraySplit[gLang];
                                 break;
                         #endregion
@@ -210,12 +210,12 @@ namespace KonfiguratorCS
                             case 6:
                                 //Combobox
 
-                                ComboBox defComBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as ComboBox;
+                                ComboBox defComBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as ComboBox;
 
                                 // The Schranke and element-type filtering here matches the listbox
                                 // case below, but combobox entries also set SelectedIndex after
                                 // each add.
-                                if (gUTF8 == 1) // ist eingeschaltet
+                                if (gSchranke == 1) // ist eingeschaltet
                                 {
                                     switch ( Schranke )
                                     {
@@ -224,9 +224,9 @@ namespace KonfiguratorCS
                                             {
                                                 case 1:
                                                     // For element type 1 the entry is added only when
-                                                    // strGlobalSystemIndex is 1, 2, 5, 6 or 9; type 2 is
+                                                    // shrtGlobalSystemIndex is 1, 2, 5, 6 or 9; type 2 is
                                                     // never added; every other type is always added.
-                                                    switch ( strGlobalSystemIndex )
+                                                    switch ( shrtGlobalSystemIndex )
                                                     {
                                                         case 1:
                                                         case 2:
@@ -272,7 +272,7 @@ namespace KonfiguratorCS
                                             switch (byteTypeOfElement)
                                             {
                                                 case 1:
-                                                    switch (strGlobalSystemIndex)
+                                                    switch (shrtGlobalSystemIndex)
                                                     {
                                                         case 1:
                                                         case 2:
@@ -311,9 +311,9 @@ namespace KonfiguratorCS
                             case 7:
                                 //Listbox
 
-                                ListBox defLstBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as ListBox;
+                                ListBox defLstBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as ListBox;
 
-                                if (gUTF8 == 1) // ist eingeschaltet
+                                if (gSchranke == 1) // ist eingeschaltet
                                 {
                                     switch (Schranke)
                                     {
@@ -321,7 +321,7 @@ namespace KonfiguratorCS
                                             switch (byteTypeOfElement)
                                             {
                                                 case 1:
-                                                    switch (strGlobalSystemIndex)
+                                                    switch (shrtGlobalSystemIndex)
                                                     {
                                                         case 1:
                                                         case 2:
@@ -358,7 +358,7 @@ namespace KonfiguratorCS
                                             switch (byteTypeOfElement)
                                             {
                                                 case 1:
-                                                    switch (strGlobalSystemIndex)
+                                                    switch (shrtGlobalSystemIndex)
                                                     {
                                                         case 1:
                                                         case 2:
@@ -396,7 +396,7 @@ namespace KonfiguratorCS
                             case 8:
                                 //Groupbox
 
-                                GroupBox defGrpBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as GroupBox;
+                                GroupBox defGrpBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as GroupBox;
                                 defGrpBox.Text = ArraySplit[gLang];
                                 break;
                         
@@ -406,7 +406,7 @@ namespace KonfiguratorCS
                             case 9:
                                 // Panel
 
-                                Panel defPanBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as Panel;
+                                Panel defPanBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as Panel;
                                 defPanBox.Text = ArraySplit[gLang];
                                 break;
                         #endregion    
@@ -423,7 +423,7 @@ namespace KonfiguratorCS
                             case 11:
                                 // tabpage
 
-                                TabPage defTabBox = this.Controls.Find(ArraySplit[loopIndexplus], true)[0] as TabPage;
+                                TabPage defTabBox = this.Controls.Find(ArraySplit[iControlNameField], true)[0] as TabPage;
                                 defTabBox.Text = ArraySplit[gLang];
                                 break;
                         #endregion     
@@ -496,8 +496,8 @@ namespace KonfiguratorCS
                 string[] arr2 = Regex.Split(arr1[0], "=");
                 string[] arr3 = Regex.Split(arr1[1], "=");
                 string[] arr4 = Regex.Split(arr1[2], "=");
-                // conf is not used afterwards; the constructor call is the only effect here.
-                configBean conf = new configBean(Convert.ToInt16(arr3[1]),Convert.ToInt16(arr2[1]),arr4[1]);
+                // The constructor keeps the values in configBean's static fields.
+                new configBean(Convert.ToInt16(arr3[1]),Convert.ToInt16(arr2[1]),arr4[1]);
                 
             }
             catch (Exception err)
@@ -580,23 +580,22 @@ namespace KonfiguratorCS
                     case 2:
                         //übergabe Parameter an Kommunikationsklasse für file
 
-                        string strFile = strUebergabe;
-                        // The fourth constructor argument marks strFile as a file path rather than
-                        // a string payload.
+                        // The fourth constructor argument marks strUebergabe as a file path rather
+                        // than a string payload.
                         short u2 = 1;
 
                         if (rbn_Hostname.Checked)
                         {
                             string strHost = txt_Host.Text;
                             string strPort = txt_Port.Text;
-                            socketSubmit socke1 = new socketSubmit(strFile, strHost, strPort, u2);
+                            socketSubmit socke1 = new socketSubmit(strUebergabe, strHost, strPort, u2);
                             txt_Status.Text = socke1.requestFeedback();
                         }
                         else if (rbn_Drucker.Checked)
                         {
                             string strPortPrinter = cmb_Drucker.Text;
                             RawPrinterHelper rawprint1 = new RawPrinterHelper();
-                            RawPrinterHelper.SendFileToPrinter(strPortPrinter, strFile);
+                            RawPrinterHelper.SendFileToPrinter(strPortPrinter, strUebergabe);
                             txt_Status.Text = rawprint1.requestFeedback();
                         }
                         else if (rbn_Hostliste.Checked)
@@ -606,7 +605,7 @@ namespace KonfiguratorCS
                                 lst_Hostliste.SelectedIndex = counter;
                                 string strHost = lst_Hostliste.Text;
                                 string strPort = txt_Port.Text;
-                                socketSubmit socke1 = new socketSubmit(strFile, strHost, strPort, u2);
+                                socketSubmit socke1 = new socketSubmit(strUebergabe, strHost, strPort, u2);
                                 txt_Status.Text = socke1.requestFeedback();
                             }
                         }

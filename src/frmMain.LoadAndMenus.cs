@@ -31,7 +31,7 @@ namespace KonfiguratorCS
         string strSchwerwiegFehler = "Error";
         public string strGlobalLizenceMode = "Standard";
 
-        private short strGlobalSystemIndex = 1;
+        private short shrtGlobalSystemIndex = 1;
         string strMeldungstextSystemrand = "Wollen Sie wirklich die Systemränder konfigurieren?";
 
         public frmMain()
@@ -51,7 +51,7 @@ namespace KonfiguratorCS
         {
             try
             {
-                masterStrings cMasterStrings1 = new masterStrings(strGlobalSystemIndex);
+                new masterStrings(shrtGlobalSystemIndex);
 
                 //**************************
                 //* globale Variablen laden
@@ -119,27 +119,26 @@ namespace KonfiguratorCS
             try
             {
 
-                short Acore;
+                short shrtWisecore;
                 // 1 means the checkbox is checked and 2 means unchecked. The else branch cannot be
                 // reached for a two-state checkbox.
                 if (checkBoxWisecore.Checked == true)
                 {
-                    Acore = 1;
+                    shrtWisecore = 1;
                 }
                 else if (checkBoxWisecore.Checked == false)
                 {
-                    Acore = 2;
+                    shrtWisecore = 2;
                 }
                 else
                 {
                     MessageBox.Show("EFM00xx", strSchwerwiegFehler, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                short Bcore = Acore;
                 // The two branches show mirror-image sets of controls. Anything added to one
                 // branch needs its opposite setting in the other, or it stays visible after
                 // switching back.
-                switch (Bcore)
+                switch (shrtWisecore)
                 {
                     case 2:
                         butBrwoserMaintenace.Visible = false;
@@ -378,9 +377,9 @@ namespace KonfiguratorCS
             {
                 string IPAddres = txt_Host.Text;
                 string Drucker = cmb_Drucker.Text;
-                string strGeservalues = cmb_GeraeteAuswahl.Text;
-                string GeservaluePort = txt_Port.Text;
-                short AconvConf;
+                string strGeraet = cmb_GeraeteAuswahl.Text;
+                string strPort = txt_Port.Text;
+                short shrtZiel;
                 switch (((ToolStripMenuItem)sender).Name)
                 {
                     case "toolStripMenuItemCut":
@@ -431,30 +430,30 @@ namespace KonfiguratorCS
                     case "cFHDDToolToolStripMenuItem":
                         // Target mode passed to the tool forms: 1 is host, 2 is printer, 3 is host
                         // list. With no radio button checked it falls back to 1.
-                        if (rbn_Hostname.Checked == true) AconvConf = 1;
-                        else if (rbn_Drucker.Checked == true) AconvConf = 2;
-                        else if (rbn_Hostliste.Checked == true) AconvConf = 3;
-                        else AconvConf = 1;
+                        if (rbn_Hostname.Checked == true) shrtZiel = 1;
+                        else if (rbn_Drucker.Checked == true) shrtZiel = 2;
+                        else if (rbn_Hostliste.Checked == true) shrtZiel = 3;
+                        else shrtZiel = 1;
 
-                        KonfiguratorCS.Forms.CfHardForm fichHard = new KonfiguratorCS.Forms.CfHardForm(IPAddres, Drucker, strGeservalues, GeservaluePort, AconvConf);
+                        KonfiguratorCS.Forms.CfHardForm fichHard = new KonfiguratorCS.Forms.CfHardForm(IPAddres, Drucker, strGeraet, strPort, shrtZiel);
                         fichHard.ShowDialog();
                         break;
                     case "filterErstellungToolStripMenuItem":
-                        if (rbn_Hostname.Checked == true) AconvConf = 1;
-                        else if (rbn_Drucker.Checked == true) AconvConf = 2;
-                        else if (rbn_Hostliste.Checked == true) AconvConf = 3;
-                        else AconvConf = 1;
+                        if (rbn_Hostname.Checked == true) shrtZiel = 1;
+                        else if (rbn_Drucker.Checked == true) shrtZiel = 2;
+                        else if (rbn_Hostliste.Checked == true) shrtZiel = 3;
+                        else shrtZiel = 1;
 
-                        FilterCreationcs fichCreat = new FilterCreationcs(IPAddres, Drucker, strGeservalues, GeservaluePort, AconvConf);
+                        FilterCreationcs fichCreat = new FilterCreationcs(IPAddres, Drucker, strGeraet, strPort, shrtZiel);
                         fichCreat.ShowDialog();
                         break;
                     case "barcodeToolToolStripMenuItem":
-                        if (rbn_Hostname.Checked == true) AconvConf = 1;
-                        else if (rbn_Drucker.Checked == true) AconvConf = 2;
-                        else if (rbn_Hostliste.Checked == true) AconvConf = 3;
-                        else AconvConf = 1;
+                        if (rbn_Hostname.Checked == true) shrtZiel = 1;
+                        else if (rbn_Drucker.Checked == true) shrtZiel = 2;
+                        else if (rbn_Hostliste.Checked == true) shrtZiel = 3;
+                        else shrtZiel = 1;
 
-                        KonfiguratorCS.Forms.Barcode barcTool = new KonfiguratorCS.Forms.Barcode(IPAddres, Drucker, strGeservalues, GeservaluePort, AconvConf);
+                        KonfiguratorCS.Forms.Barcode barcTool = new KonfiguratorCS.Forms.Barcode(IPAddres, Drucker, strGeraet, strPort, shrtZiel);
                         barcTool.ShowDialog();
                         break;
                     case "beendenToolStripMenuItem":
@@ -471,8 +470,8 @@ namespace KonfiguratorCS
                         break;
                     case "inhaltToolStripMenuItem":
 
-                        configBean cCB25 = new configBean();
-                        switch (cCB25.readGlobelLanguage())
+                        configBean cConfigBean = new configBean();
+                        switch (cConfigBean.readGlobelLanguage())
                         {
                             // 49 means German and 44 means English. Any other language code opens
                             // the German help page.
@@ -610,8 +609,8 @@ namespace KonfiguratorCS
         {
             try
             {
-                configBean cCB21 = new configBean();
-                switch (cCB21.readGlobelOEMID())
+                configBean cConfigBean = new configBean();
+                switch (cConfigBean.readGlobelOEMID())
                 {
                     // OEM ID 0 and any unlisted ID share the same logo. Only ID 2 has its own
                     // image.
@@ -637,22 +636,22 @@ namespace KonfiguratorCS
         {
             try
             {
-                configBean cCB18 = new configBean();
-                int intGlobelOEM = cCB18.readGlobelOEMID();
+                configBean cConfigBean = new configBean();
+                int intGlobelOEM = cConfigBean.readGlobelOEMID();
 
-                masterStrings cMsgBxMsg = new masterStrings();
-                string str = cMsgBxMsg.readStrSystemConfig();
+                masterStrings cMasterStrings = new masterStrings();
+                string str = cMasterStrings.readStrSystemConfig();
                 // The config text is split into lines. The loop bound is count − 2, so the last
                 // element is skipped. With a trailing line break that element is empty. For
                 // example, "head\r\nx_y\r\n" gives 3 elements and the loop covers indexes 0 and 1.
                 string[] strZeile = System.Text.RegularExpressions.Regex.Split(str, "\r\n");
-                int iConfigZeiggleOben = strZeile.Count() - 1;
+                int iConfigZeigerOben = strZeile.Count() - 1;
 
-                iConfigZeiggleOben = iConfigZeiggleOben - 1;
-                string debugSystemConfig = "\r\n";
+                iConfigZeigerOben = iConfigZeigerOben - 1;
+                string strOEMSystemConfig = "\r\n";
 
                 //Masterkonfiguration im Form laden zum Index 1
-                for (int i = 0; i <= iConfigZeiggleOben; i++)
+                for (int i = 0; i <= iConfigZeigerOben; i++)
                 {
                     // Each entry line holds one name per OEM, separated by "_". The OEM ID is the
                     // column index, so every line needs at least ID + 1 fields or the lookup
@@ -669,7 +668,7 @@ namespace KonfiguratorCS
                                 // both the combobox and the collected config.
                                 case "notListed": break;
                                 default:
-                                    debugSystemConfig += strZeile[i] + "\r\n";
+                                    strOEMSystemConfig += strZeile[i] + "\r\n";
                                     cmb_GeraeteAuswahl.Items.Add(strZeileGeteilt[intGlobelOEM]);
                                     break;
                             }
@@ -689,7 +688,7 @@ namespace KonfiguratorCS
 
                 }
                 // Only the lines kept for this OEM are handed on, each followed by "\r\n".
-                masterStrings cMsgBxMas = new masterStrings(debugSystemConfig);
+                new masterStrings(strOEMSystemConfig);
 
             }
             catch (Exception aussnahme)
@@ -702,13 +701,13 @@ namespace KonfiguratorCS
             try
             {
                 //Erlaubt DYNAMISCHES Varialbe überbeschreiben der entsprechenden ELEMENTE im Form
-                configBean cCB19 = new configBean();
-                int AlanguageFrmMain = cCB19.readGlobelLanguage();
+                configBean cConfigBean = new configBean();
+                int AlanguageFrmMain = cConfigBean.readGlobelLanguage();
 
-                masterStrings cMsgBxMsgEx20 = new masterStrings();
-                string str = cMsgBxMsgEx20.readStrLangFrmMainTxt();
+                masterStrings cMasterStrings = new masterStrings();
+                string str = cMasterStrings.readStrLangFrmMainTxt();
                 string[] strZeile = System.Text.RegularExpressions.Regex.Split(str, "\r\n");
-                int iConfigZeiggleOben = strZeile.Count() - 1;
+                int iConfigZeigerOben = strZeile.Count() - 1;
                 int iArray;
                 int iNameArrayK = 1;
                 
@@ -728,7 +727,7 @@ namespace KonfiguratorCS
                 }
 
                 //Parameter von Strig auf Haupt Array aufsplitten und Zweig ab
-                for (int i = 0; i <= iConfigZeiggleOben; i++)
+                for (int i = 0; i <= iConfigZeigerOben; i++)
                 {
                     // Each line must read type=controlName=German=English. The type must be
                     // numeric, because a non-numeric or empty first field throws and the catch
@@ -853,8 +852,8 @@ namespace KonfiguratorCS
             try
             {
                 int AlanguageAdmin;
-                configBean cCB16 = new configBean();
-                switch (cCB16.readGlobelLanguage())
+                configBean cConfigBean = new configBean();
+                switch (cConfigBean.readGlobelLanguage())
                 {
                     case 49: //deutsch
                         AlanguageAdmin = 2;
