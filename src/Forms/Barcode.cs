@@ -39,7 +39,7 @@ namespace KonfiguratorCS.Forms
         /// Type number read from column 1 of the selected system-config row. It starts at 1 until a
         /// system with index 1 or higher is chosen.
         /// </summary>
-        private short              strGlobalSystemIndex = 1;
+        private short              shrtGlobalSystemIndex = 1;
         private Button             sendBarcodeProgr;
         private GroupBox           grpBoxBarcodeSamples;
         private Button             butPrescSampelBarcode;
@@ -265,7 +265,7 @@ namespace KonfiguratorCS.Forms
                         // Column 1 of the row, after splitting on "_", is the system type. A value
                         // that is not a number throws and is reported as EBC0024.
                         int controlInt               = Convert.ToInt16(controlArray[1]);
-                        strGlobalSystemIndex         = Convert.ToInt16(controlInt);
+                        shrtGlobalSystemIndex        = Convert.ToInt16(controlInt);
                         // Types 1 to 4 clear SynControl and 5 to 12 set it. Any other type leaves
                         // the checkbox as it was.
                         switch (controlInt)
@@ -493,80 +493,80 @@ namespace KonfiguratorCS.Forms
                 var strLang                      = readLanguageText(masterJetzt);
                 String[] strLang1                = Regex.Split(strLang, "\r\n");
                 var iMax                         = strLang1.Count() - 1;
-                int strControl;
-                int strControl1;
-                int controlMiddle                = 1;
+                int intControlType;
+                int intTextColumn;
+                int intNameColumn                = 1;
                 if (ctr == 49)
                 {
-                    strControl1                  = 2;
+                    intTextColumn                = 2;
                 }
                 else if (ctr == 44)
                 {
-                    strControl1                  = 3;
+                    intTextColumn                = 3;
                 }
                 else
                 {
-                    strControl1                  = 2;
+                    intTextColumn                = 2;
                 }
                 for (int j = 0; j <= iMax; j++)
                 {
                     String[] strLang2            = Regex.Split(strLang1[j], "=");
-                    strControl                   = Convert.ToInt16(strLang2[0]);
+                    intControlType               = Convert.ToInt16(strLang2[0]);
                     // Types 1 to 9 and 11 select the control class to cast to. Type 10 and unknown
                     // types are skipped. A missing control name or a wrong type throws and stops
                     // every remaining line, because the single catch sits outside the loop.
-                    switch (strControl)
+                    switch (intControlType)
                     {
                         case 1:
-                            TextBox textBoxMaster                = this.Controls.Find(strLang2[controlMiddle], true)[0] as TextBox;
-                            textBoxMaster.Text                   = strLang2[strControl1];
+                            TextBox textBoxMaster                = this.Controls.Find(strLang2[intNameColumn], true)[0] as TextBox;
+                            textBoxMaster.Text                   = strLang2[intTextColumn];
                             break;
 
                         case 2:
-                            RadioButton radioButtonMaster        = this.Controls.Find(strLang2[controlMiddle], true)[0] as RadioButton;
-                            radioButtonMaster.Text               = strLang2[strControl1];
+                            RadioButton radioButtonMaster        = this.Controls.Find(strLang2[intNameColumn], true)[0] as RadioButton;
+                            radioButtonMaster.Text               = strLang2[intTextColumn];
                             break;
 
                         case 3:
-                            Button buttonMaster                  = this.Controls.Find(strLang2[controlMiddle], true)[0] as Button;
-                            buttonMaster.Text                    = strLang2[strControl1];
+                            Button buttonMaster                  = this.Controls.Find(strLang2[intNameColumn], true)[0] as Button;
+                            buttonMaster.Text                    = strLang2[intTextColumn];
                             break;
 
                         case 4:
-                            CheckBox checkBoxMaster              = this.Controls.Find(strLang2[controlMiddle], true)[0] as CheckBox;
-                            checkBoxMaster.Text                  = strLang2[strControl1];
+                            CheckBox checkBoxMaster              = this.Controls.Find(strLang2[intNameColumn], true)[0] as CheckBox;
+                            checkBoxMaster.Text                  = strLang2[intTextColumn];
                             break;
 
                         case 5:
-                            Label labelMaster                    = this.Controls.Find(strLang2[controlMiddle], true)[0] as Label;
-                            labelMaster.Text                     = strLang2[strControl1];
+                            Label labelMaster                    = this.Controls.Find(strLang2[intNameColumn], true)[0] as Label;
+                            labelMaster.Text                     = strLang2[intTextColumn];
                             break;
 
                         case 6:
-                            ComboBox cmbBoxMaster                = this.Controls.Find(strLang2[controlMiddle], true)[0] as ComboBox;
-                            cmbBoxMaster.Text                    = strLang2[strControl1];
+                            ComboBox cmbBoxMaster                = this.Controls.Find(strLang2[intNameColumn], true)[0] as ComboBox;
+                            cmbBoxMaster.Text                    = strLang2[intTextColumn];
                             break;
 
                         case 7:
-                            ListBox lstBoxMaster                 = this.Controls.Find(strLang2[controlMiddle], true)[0] as ListBox;
-                            lstBoxMaster.Text                    = strLang2[strControl1];
+                            ListBox lstBoxMaster                 = this.Controls.Find(strLang2[intNameColumn], true)[0] as ListBox;
+                            lstBoxMaster.Text                    = strLang2[intTextColumn];
                             break;
 
                         case 8:
-                            GroupBox grpBoxMaster                = this.Controls.Find(strLang2[controlMiddle], true)[0] as GroupBox;
-                            grpBoxMaster.Text                    = strLang2[strControl1];
+                            GroupBox grpBoxMaster                = this.Controls.Find(strLang2[intNameColumn], true)[0] as GroupBox;
+                            grpBoxMaster.Text                    = strLang2[intTextColumn];
                             break;
 
                         case 9:
-                            Panel pnlmipMaster                   = this.Controls.Find(strLang2[controlMiddle], true)[0] as Panel;
-                            pnlmipMaster.Text                    = strLang2[strControl1];
+                            Panel panelMaster                    = this.Controls.Find(strLang2[intNameColumn], true)[0] as Panel;
+                            panelMaster.Text                     = strLang2[intTextColumn];
                             break;
 
                         case 10:
                             break;
                         case 11:
-                            TabPage tabPageComboBox              = this.Controls.Find(strLang2[controlMiddle], true)[0] as TabPage;
-                            tabPageComboBox.Text                 = strLang2[strControl1];
+                            TabPage tabPageComboBox              = this.Controls.Find(strLang2[intNameColumn], true)[0] as TabPage;
+                            tabPageComboBox.Text                 = strLang2[intTextColumn];
                             break;
                     }
                 }
@@ -593,9 +593,9 @@ namespace KonfiguratorCS.Forms
         {
             try
             {
-                configBean comBoxOEM             = new configBean();
-                int edpLogoControl               = comBoxOEM.readGlobelOEMID();
-                switch (edpLogoControl)
+                configBean configBeanJetzt       = new configBean();
+                int oemId                        = configBeanJetzt.readGlobelOEMID();
+                switch (oemId)
                 {
                     case 0:
                         pictureBoxLogo.Image     = Image.FromStream(File.OpenRead(Application.StartupPath + "\\picture\\utaxRGB.jpg"));
@@ -761,20 +761,19 @@ namespace KonfiguratorCS.Forms
                         break;
 
                     case 2:
-                        string strFileLocation                      = strUebergabe;
                         short v                                     = 1;
                         if (rbPrinter1.Checked == true)
                         {
                             string strHost                          = inpTxtHost.Text;
                             string strPort                          = inpTxtPort.Text;
-                            socketSubmit socketSubmitJetzt          = new socketSubmit(strFileLocation, strHost, strPort, v);
+                            socketSubmit socketSubmitJetzt          = new socketSubmit(strUebergabe, strHost, strPort, v);
                             outPutTxtStatus.Text                    = socketSubmitJetzt.requestFeedback();
                         }
                         else if (rbPrinter2.Checked == true)
                         {
                             string strPrint                         = coBoxPrinter.Text;
                             RawPrinterHelper rawPrinterHelperJetzt  = new RawPrinterHelper();
-                            RawPrinterHelper.SendFileToPrinter(strPrint, strFileLocation);
+                            RawPrinterHelper.SendFileToPrinter(strPrint, strUebergabe);
                             outPutTxtStatus.Text                    = rawPrinterHelperJetzt.requestFeedback();
                         }
                         else if (rbPrinter3.Checked == true)
@@ -784,7 +783,7 @@ namespace KonfiguratorCS.Forms
                                 listHostL.SelectedIndex             = i;
                                 string strHost                      = listHostL.Text;
                                 string strPort                      = inpTxtPort.Text;
-                                socketSubmit socketSubmitJetzt      = new socketSubmit(strFileLocation, strHost, strPort, v);
+                                socketSubmit socketSubmitJetzt      = new socketSubmit(strUebergabe, strHost, strPort, v);
                                 outPutTxtStatus.Text                = socketSubmitJetzt.requestFeedback();
                             }
                         }
