@@ -319,12 +319,12 @@ namespace KonfiguratorCS
                 string[] configstring = Regex.Split(line, "\r\n");
                 string[] erstezeile = Regex.Split(configstring[0], "=");
                 string[] zweitezeile = Regex.Split(configstring[1], "=");
-                short sprache_ACK;
+                short oem_ID;
                 short lokalisierung;
-                // The first line's value is read but not used further in this method; the second
-                // line's value picks the text column: 44 selects column 3, 49 and anything else
-                // select column 2.
-                sprache_ACK = Convert.ToInt16(erstezeile[1]);
+                // The first line's OEM id is read but not used further in this method; the second
+                // line's language code picks the text column: 44 selects column 3, 49 and anything
+                // else select column 2.
+                oem_ID = Convert.ToInt16(erstezeile[1]);
                 lokalisierung = Convert.ToInt16(zweitezeile[1]);
                 // ------------------
                 masterStrings allestrings = new masterStrings();
@@ -575,7 +575,6 @@ namespace KonfiguratorCS
                 cmd_Abbruch.Enabled = false;
                 if (chk_Adapter_DHCP.Checked)
                 {
-                    // 052a - IP/DHCP einstellbar
                     if (CNetzwerk.Set_DHCP(cmb_NW_Adapter_Liste.Text) != "OK")
                     {
                         MessageBox.Show("DHCP not set", str_Fehler, MessageBoxButtons.OK, MessageBoxIcon.Error);
