@@ -55,7 +55,7 @@ namespace KonfiguratorCS
             byte[] objectCommunitybyte = Encoding.ASCII.GetBytes(community);
             for (int i = 0; i < objectCommunitybyte.Length; i++)
             {
-                bytereceiveData[datindx++] = (objectCommunitybyte[i]);
+                bytereceiveData[datindx++] = objectCommunitybyte[i];
             }
             //'--------Get--Message------'
             if (request == "get")
@@ -86,7 +86,7 @@ namespace KonfiguratorCS
             //'--------Schreibe MIB Stuktur in Paket
             bytereceiveData[datindx++] = 43; //Uses 1.3.x.x form;
             for (int i = 2; i < Laenge_der_MIB_Struktur_Abfrage; i++)
-                bytereceiveData[datindx++] = Convert.ToByte(MIB_OID_HEX[i]);
+                bytereceiveData[datindx++] = MIB_OID_HEX[i];
 
             bytereceiveData[datindx++] = 5;
             bytereceiveData[datindx++] = 0;
@@ -102,7 +102,7 @@ namespace KonfiguratorCS
 
             try
             {
-                int receivedDataOffset = Socket_SNMP_Abfrage.ReceiveFrom(bytereceiveData, ref objectep2);
+                Socket_SNMP_Abfrage.ReceiveFrom(bytereceiveData, ref objectep2);
                 return bytereceiveData;
             }
             catch (SocketException)
@@ -148,40 +148,35 @@ namespace KonfiguratorCS
             string Zaehlerstring = null;
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-            string End_Wert = null;
             // Holt sich die Gesamtzähler des Druckers
 
-            byte[] RueckgabeWert = new byte[1025];
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.10.2.1.4.1.1");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.10.2.1.4.1.1");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
             Zaehlerstring = "";
             Anzahl_wiederholungschleifen = Index_Startwert + Wert_Laenge_4;
             for (i = Index_Startwert; i <= (Anzahl_wiederholungschleifen - 1); i++)
             {
-                if (string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i])).ToString().Length == 1)
+                if (string.Format("{0:x}", RueckgabeWert[i]).Length == 1)
                 {
-                    Zaehlerstring = Zaehlerstring + "0" + string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i]));
+                    Zaehlerstring = Zaehlerstring + "0" + string.Format("{0:x}", RueckgabeWert[i]);
                 }
                 else
                 {
-                    Zaehlerstring = Zaehlerstring + string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i]));
+                    Zaehlerstring = Zaehlerstring + string.Format("{0:x}", RueckgabeWert[i]);
                 }
             }
 
             if (string.IsNullOrEmpty(Zaehlerstring) == false)
             {
                 Zaehlerwert = int.Parse(Zaehlerstring, System.Globalization.NumberStyles.HexNumber);
-                End_Wert = Zaehlerwert.ToString();
-                Zaehler = End_Wert.ToString();
+                Zaehler = Zaehlerwert.ToString();
             }
             else
             {
@@ -219,7 +214,7 @@ namespace KonfiguratorCS
 
             try
             {
-                RueckgabeWert = Dns.GetHostEntry(IP_Adresse.ToString()).HostName;
+                RueckgabeWert = Dns.GetHostEntry(IP_Adresse).HostName;
             }
             catch (SocketException)
             {
@@ -254,30 +249,27 @@ namespace KonfiguratorCS
             string Zaehlerstring = null;
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
 
-            byte[] RueckgabeWert = new byte[1025];
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.1");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.1");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
             Zaehlerstring = "";
             Anzahl_wiederholungschleifen = Index_Startwert + Wert_Laenge_4;
             for (i = Index_Startwert; i <= (Anzahl_wiederholungschleifen - 1); i++)
             {
-                if (string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i])).ToString().Length == 1)
+                if (string.Format("{0:x}", RueckgabeWert[i]).Length == 1)
                 {
-                    Zaehlerstring = Zaehlerstring + "0" + string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i]));
+                    Zaehlerstring = Zaehlerstring + "0" + string.Format("{0:x}", RueckgabeWert[i]);
                 }
                 else
                 {
-                    Zaehlerstring = Zaehlerstring + string.Format("{0:x}", Convert.ToInt16(RueckgabeWert[i]));
+                    Zaehlerstring = Zaehlerstring + string.Format("{0:x}", RueckgabeWert[i]);
                 }
             }
 
@@ -288,8 +280,7 @@ namespace KonfiguratorCS
             }
             else
             {
-                Zaehlerstring = Get_MACAdresseJalvorioCore(Host);
-                MacAdresse = Zaehlerstring;
+                MacAdresse = Get_MACAdresseJalvorioCore(Host);
             }
             return MacAdresse;
         }
@@ -299,33 +290,29 @@ namespace KonfiguratorCS
             int Anzahl_wiederholungschleifen = 0;
             int i = 0;
             string RueckgabeWert = null;
-            byte[] bytRueckgabeWert = new byte[1025];
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-
-            bytRueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.2");
+            byte[] bytRueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.2.2.1.6.2");
             if (bytRueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(bytRueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(bytRueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(bytRueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(bytRueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = bytRueckgabeWert[6];
+            Wert_Laenge_2 = bytRueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = bytRueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
             RueckgabeWert = "";
             Anzahl_wiederholungschleifen = Index_Startwert + Wert_Laenge_4;
 
             for (i = Index_Startwert; i <= (Anzahl_wiederholungschleifen - 1); i++)
             {
-                if (string.Format("{0:x}", Convert.ToInt16(bytRueckgabeWert[i])).ToString().Length == 1)
+                if (string.Format("{0:x}", bytRueckgabeWert[i]).Length == 1)
                 {
-                    RueckgabeWert = RueckgabeWert + "0" + string.Format("{0:x}", Convert.ToInt16(bytRueckgabeWert[i]));
+                    RueckgabeWert = RueckgabeWert + "0" + string.Format("{0:x}", bytRueckgabeWert[i]);
                 }
                 else
                 {
-                    RueckgabeWert = RueckgabeWert + string.Format("{0:x}", Convert.ToInt16(bytRueckgabeWert[i]));
+                    RueckgabeWert = RueckgabeWert + string.Format("{0:x}", bytRueckgabeWert[i]);
                 }
             }
             return RueckgabeWert;
@@ -334,100 +321,68 @@ namespace KonfiguratorCS
         private string Get_Seriennummer(string Host)
         {
             // Holt sich die Seriennummer
-            int Anzahl_wiederholungschleifen = 0;
-            int i = 0;
-            byte[] RueckgabeWert = new byte[2048];
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-            string RueckgabeWert_2 = null;
-
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.5.1.1.17.1");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.5.1.1.17.1");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
-            RueckgabeWert_2 = System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
-            return RueckgabeWert_2.ToString();
+            return System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
         }
 
         private string Get_Status(string Host)
         {
             // Holt sich den Drucker-Status
-            int Anzahl_wiederholungschleifen = 0;
-            int i = 0;
-            byte[] RueckgabeWert = new byte[1025];
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-            string RueckgabeWert_2 = null;
-
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.16.5.1.2.1.1");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.43.16.5.1.2.1.1");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
-            RueckgabeWert_2 = System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
-            return RueckgabeWert_2.ToString();
+            return System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
         }
         private string Get_Systemname(string Host)
         {
             // Holt sich den Systemnamen
-            int Anzahl_wiederholungschleifen = 0;
-            int i = 0;
-            byte[] RueckgabeWert = new byte[1025];
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-            string RueckgabeWert_2 = null;
-
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.25.3.2.1.3.1");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.25.3.2.1.3.1");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
-            RueckgabeWert_2 = System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
-            return RueckgabeWert_2.ToString();
+            return System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
         }
 
         private string Get_Hostname(string Host)
         {
             // Holt sich den Hostnamen
-            int Anzahl_wiederholungschleifen = 0;
-            int i = 0;
-            byte[] RueckgabeWert = new byte[1025];
             int Laenge = 0;
             int Wert_Laenge_2 = 0;
-            int Wert_Laenge_3 = 0;
             int Wert_Laenge_4 = 0;
             int Index_Startwert = 0;
-            string RueckgabeWert_2 = null;
-
-            RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.1.5.0");
+            byte[] RueckgabeWert = get("get", Host, set_Community, "1.3.6.1.2.1.1.5.0");
             if (RueckgabeWert[0] == 255)
                 return "";
-            Laenge = Convert.ToInt16(RueckgabeWert[6]);
-            Wert_Laenge_2 = Convert.ToInt16(RueckgabeWert[23 + Laenge]);
-            Wert_Laenge_3 = Convert.ToInt16(RueckgabeWert[24 + Laenge + Wert_Laenge_2]);
-            Wert_Laenge_4 = Convert.ToInt16(RueckgabeWert[25 + Laenge + Wert_Laenge_2]);
+            Laenge = RueckgabeWert[6];
+            Wert_Laenge_2 = RueckgabeWert[23 + Laenge];
+            Wert_Laenge_4 = RueckgabeWert[25 + Laenge + Wert_Laenge_2];
             Index_Startwert = 26 + Laenge + Wert_Laenge_2;
-            RueckgabeWert_2 = System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
-            return RueckgabeWert_2.ToString();
+            return System.Text.Encoding.ASCII.GetString(RueckgabeWert, Index_Startwert, Wert_Laenge_4);
         }
 
         public string Abfrage(string IPName, string sCommunity)
@@ -643,7 +598,7 @@ namespace KonfiguratorCS
                             newGate["SubnetMask"] = new string[] { SubnetMask };
                             ManagementBaseObject setDNS = mo.GetMethodParameters("SetDNSServerSearchOrder");
                             setDNS["DNSServerSearchOrder"] = DNSServer.Split(',');
-                            ManagementBaseObject ccl = mo.InvokeMethod("SetDNSServerSearchOrder", setDNS, null);
+                            mo.InvokeMethod("SetDNSServerSearchOrder", setDNS, null);
                             IP4 = mo.InvokeMethod("EnableStatic", newGate, null);
                             mo.InvokeMethod("SetGateways", SetIP, null);
                             return (uint)IP4["ReturnValue"] <= 1 ? "OK" : "Error";
@@ -713,7 +668,6 @@ namespace KonfiguratorCS
                 System.Net.NetworkInformation.NetworkInterface[] NWInterface = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces();
                 for (int i = 0; i < NWInterface.Length; i++)
                 {
-                    System.Net.NetworkInformation.NetworkInterface NWiface = NWInterface[i];
                     anzahl++;
                 }
                 return anzahl;
