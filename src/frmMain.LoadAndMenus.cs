@@ -323,14 +323,9 @@ namespace KonfiguratorCS
             //Druck Schriftart welche übernommen wird aus dem Fenster
             Font PrintFont = textEdit.Font;
             //
-            //Variablen deklariert
-            float yPos = e.MarginBounds.Height;
-            float xPos = e.PageBounds.Left; //x-Achse Koordinate
-            float yPosmt = e.PageBounds.Top; //y-Achse Koordinate
             // Only one page is printed. Lines after the cap are dropped, because HasMorePages is
             // never set.
             int Zeile = 0;
-            yPos = 60;
             //
             //Weiße Fläche wird neu gedefiniert.
             MyPrintRect.Width = 760;
@@ -344,7 +339,7 @@ namespace KonfiguratorCS
             }
             else
             {
-                Zeile = textEdit.Lines.Length; ;
+                Zeile = textEdit.Lines.Length;
             }
             //Neue Fläche wird zum drucken bereitgestellt
             g.DrawRectangle(Pens.Black, MyPrintRect);
@@ -356,16 +351,14 @@ namespace KonfiguratorCS
             pTopMargin = MyPrintRect.Y;
             //
             float linesPerPage;
-            linesPerPage = g.MeasureString("X", PrintFont).Height;
-            // The measured font height is overwritten, so line spacing is always a fixed 15 units,
-            // whatever the font size.
+            // Line spacing is always a fixed 15 units, whatever the font size.
             linesPerPage = 15;
             //
             StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
             //
             for (int ix = 0; ix < Zeile; ix++)
             {
-                RectangleF PositionenRect = new RectangleF(pLeftMargin, pTopMargin, (float)(MyPrintRect.Width), linesPerPage);
+                RectangleF PositionenRect = new RectangleF(pLeftMargin, pTopMargin, MyPrintRect.Width, linesPerPage);
                 g.DrawString(textEdit.Lines[ix], PrintFont, Brushes.DarkGray, PositionenRect, format);
                 pTopMargin = pTopMargin + linesPerPage;
             }
